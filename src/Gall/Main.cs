@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
-using Microsoft.Office.Core;
 using Microsoft.Office.Interop.Excel;
 using System.Text.RegularExpressions;
 using System.Text;
@@ -562,146 +561,7 @@ namespace Gall
                     txt = CutTextToAnonimizujPo(txt);
                 }
                 
-                if (settings["Osoby"])
-                {
-                    anonimizowanyTyp = "Osoby";
-                    foreach (Match match in nameRegex.Matches(txt))
-                    {
-                        if (match.Groups["object"].Success)
-                        {
-                            zam.Add(match.Index, match.Groups["object"].Value, makeDotCapitalLetter(match.Groups["object"].Value), anonimizowanyTyp);
-                        }
-                        else
-                        {
-                            zam.Add(match.Index, match.Value, makeDotCapitalLetter(match.Value), anonimizowanyTyp);
-                        }
-
-                    }
-                    pbProgres.PerformStep();
-                }
-                if (settings["PlikiZeSlownikaInicjaly"] && filesInitialsRegex.ToString().Length > 6)
-                {
-                    anonimizowanyTyp = "PlikiZeSlownikaInicjaly";
-                    foreach (Match match in filesInitialsRegex.Matches(txt))
-                    {
-                        if (match.Groups["object"].Success)
-                        {
-                            zam.Add(match.Index, match.Groups["object"].Value, makeDotInitialsLetter(match.Groups["object"].Value), anonimizowanyTyp);
-                        }
-                        else
-                        {
-                            zam.Add(match.Index, match.Value, makeDotInitialsLetter(match.Value), anonimizowanyTyp);
-                        }
-
-                    }
-                    pbProgres.PerformStep();
-                }
-
-                //dotsAnoDict
-                foreach (string key in dotsAnoListName)
-                {
-                    if (settings[key])
-                    {
-                        anonimizowanyTyp = key;
-                        foreach (Match match in dotsAnoDict[key].Matches(txt))
-                        {
-                            if (match.Groups["object"].Success)
-                            {
-                                zam.Add(match.Index, match.Groups["object"].Value, dotsAno, anonimizowanyTyp);
-                            }
-                            else
-                            {
-                                zam.Add(match.Index, match.Value, dotsAno, anonimizowanyTyp);
-                            }
-                            pbProgres.PerformStep();
-                        }
-                    }
-                }
-
-                if (settings["Miejscowosc"])
-                {
-                    anonimizowanyTyp = "Miejscowosc";
-                    foreach (Match match in miejscowscRegex.Matches(txt))
-                    {
-                        if (settings["MiejscowosKropki"])
-                        {
-                            if (match.Groups["object"].Success)
-                            {
-                                zam.Add(match.Index, match.Groups["object"].Value, dotsAno, anonimizowanyTyp);
-                            }
-                            else
-                            {
-                                zam.Add(match.Index, match.Value, dotsAno, anonimizowanyTyp);
-                            }
-                        }
-                        else
-                        {
-
-                            if (match.Groups["object"].Success)
-                            {
-                                zam.Add(match.Index, match.Groups["object"].Value, match.Groups["object"].Value[0].ToString() + ".", anonimizowanyTyp);
-                            }
-                            else
-                            {
-                                zam.Add(match.Index, match.Value, match.Value[0].ToString() + ".", anonimizowanyTyp);
-                            }
-
-                        }
-                    }
-                    pbProgres.PerformStep();
-                }
-
-                if (settings["Numery"])
-                {
-                    anonimizowanyTyp = "Numery";
-                    foreach (Match match in numeryRegex.Matches(txt))
-                    {
-                        if (validNumeryRegex.Match(match.Value).Success)
-                        {
-                            zam.Add(match.Index, match.Value, match.Value.Replace(match.Groups["object"].Value, dotsAno), anonimizowanyTyp);
-                        }
-                    }
-                    pbProgres.PerformStep();
-                }
-                if (settings["Kwoty"])
-                {
-                    anonimizowanyTyp = "Kwoty";
-                    foreach (Match match in kwotyRegex.Matches(txt))
-                    {
-                        zam.Add(match.Index, match.Value, match.Value.Replace(match.Groups["object"].Value, dotsAno),anonimizowanyTyp);
-                    }
-                    pbProgres.PerformStep();
-                }
-                if (settings["InneNumery"])
-                {
-                    anonimizowanyTyp = "InneNumery";
-                    foreach (Match match in inneNumeryRegex.Matches(txt))
-                    {
-                        if (validInneNumeryRegex.Match(match.Value).Success & !validInneNumeryRegex2.Match(match.Value).Success)
-                        {
-                            zam.Add(match.Index, match.Value, dotsAno, anonimizowanyTyp);
-                        }
-                    }
-                    pbProgres.PerformStep();
-                }
-                if (settings["Daty"])
-                {
-                    if (settings["CalaData"])
-                    {
-                        foreach (Match match in dataRegex.Matches(txt))
-                        {
-                            zam.Add(match.Index, match.Value, dotsAno, anonimizowanyTyp);
-                        }
-                    }
-                    else
-                    {
-                        foreach (Match match in dataDzienRegex.Matches(txt))
-                        {
-                            zam.Add(match.Index, match.Value, ReplaceFirst(match.Value, match.Groups["object"].Value, dotsAno), anonimizowanyTyp);
-                        }
-                    }
-                }
-                pbProgres.PerformStep();
+                SearchText(txt, zam);
                
 
                 ReplaceTextWord1(ref appl,zam);
@@ -712,6 +572,196 @@ namespace Gall
                 appl.Quit();
                 pbProgres.PerformStep();
 
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("Błąd przetwarzania pliku", "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        // Runs every rule switched on in gall.ini over the text and adds what it finds to zam.
+        private void SearchText(string txt, Zamiany zam)
+        {
+            if (settings["Osoby"])
+            {
+                anonimizowanyTyp = "Osoby";
+                foreach (Match match in nameRegex.Matches(txt))
+                {
+                    if (match.Groups["object"].Success)
+                    {
+                        zam.Add(match.Index, match.Groups["object"].Value, makeDotCapitalLetter(match.Groups["object"].Value), anonimizowanyTyp);
+                    }
+                    else
+                    {
+                        zam.Add(match.Index, match.Value, makeDotCapitalLetter(match.Value), anonimizowanyTyp);
+                    }
+
+                }
+                pbProgres.PerformStep();
+            }
+            if (settings["PlikiZeSlownikaInicjaly"] && filesInitialsRegex.ToString().Length > 6)
+            {
+                anonimizowanyTyp = "PlikiZeSlownikaInicjaly";
+                foreach (Match match in filesInitialsRegex.Matches(txt))
+                {
+                    if (match.Groups["object"].Success)
+                    {
+                        zam.Add(match.Index, match.Groups["object"].Value, makeDotInitialsLetter(match.Groups["object"].Value), anonimizowanyTyp);
+                    }
+                    else
+                    {
+                        zam.Add(match.Index, match.Value, makeDotInitialsLetter(match.Value), anonimizowanyTyp);
+                    }
+
+                }
+                pbProgres.PerformStep();
+            }
+
+            //dotsAnoDict
+            foreach (string key in dotsAnoListName)
+            {
+                if (settings[key])
+                {
+                    anonimizowanyTyp = key;
+                    foreach (Match match in dotsAnoDict[key].Matches(txt))
+                    {
+                        if (match.Groups["object"].Success)
+                        {
+                            zam.Add(match.Index, match.Groups["object"].Value, dotsAno, anonimizowanyTyp);
+                        }
+                        else
+                        {
+                            zam.Add(match.Index, match.Value, dotsAno, anonimizowanyTyp);
+                        }
+                        pbProgres.PerformStep();
+                    }
+                }
+            }
+
+            if (settings["Miejscowosc"])
+            {
+                anonimizowanyTyp = "Miejscowosc";
+                foreach (Match match in miejscowscRegex.Matches(txt))
+                {
+                    if (settings["MiejscowosKropki"])
+                    {
+                        if (match.Groups["object"].Success)
+                        {
+                            zam.Add(match.Index, match.Groups["object"].Value, dotsAno, anonimizowanyTyp);
+                        }
+                        else
+                        {
+                            zam.Add(match.Index, match.Value, dotsAno, anonimizowanyTyp);
+                        }
+                    }
+                    else
+                    {
+
+                        if (match.Groups["object"].Success)
+                        {
+                            zam.Add(match.Index, match.Groups["object"].Value, match.Groups["object"].Value[0].ToString() + ".", anonimizowanyTyp);
+                        }
+                        else
+                        {
+                            zam.Add(match.Index, match.Value, match.Value[0].ToString() + ".", anonimizowanyTyp);
+                        }
+
+                    }
+                }
+                pbProgres.PerformStep();
+            }
+
+            if (settings["Numery"])
+            {
+                anonimizowanyTyp = "Numery";
+                foreach (Match match in numeryRegex.Matches(txt))
+                {
+                    if (validNumeryRegex.Match(match.Value).Success)
+                    {
+                        zam.Add(match.Index, match.Value, match.Value.Replace(match.Groups["object"].Value, dotsAno), anonimizowanyTyp);
+                    }
+                }
+                pbProgres.PerformStep();
+            }
+            if (settings["Kwoty"])
+            {
+                anonimizowanyTyp = "Kwoty";
+                foreach (Match match in kwotyRegex.Matches(txt))
+                {
+                    zam.Add(match.Index, match.Value, match.Value.Replace(match.Groups["object"].Value, dotsAno),anonimizowanyTyp);
+                }
+                pbProgres.PerformStep();
+            }
+            if (settings["InneNumery"])
+            {
+                anonimizowanyTyp = "InneNumery";
+                foreach (Match match in inneNumeryRegex.Matches(txt))
+                {
+                    if (validInneNumeryRegex.Match(match.Value).Success & !validInneNumeryRegex2.Match(match.Value).Success)
+                    {
+                        zam.Add(match.Index, match.Value, dotsAno, anonimizowanyTyp);
+                    }
+                }
+                pbProgres.PerformStep();
+            }
+            if (settings["Daty"])
+            {
+                if (settings["CalaData"])
+                {
+                    foreach (Match match in dataRegex.Matches(txt))
+                    {
+                        zam.Add(match.Index, match.Value, dotsAno, anonimizowanyTyp);
+                    }
+                }
+                else
+                {
+                    foreach (Match match in dataDzienRegex.Matches(txt))
+                    {
+                        zam.Add(match.Index, match.Value, ReplaceFirst(match.Value, match.Groups["object"].Value, dotsAno), anonimizowanyTyp);
+                    }
+                }
+            }
+            pbProgres.PerformStep();
+        }
+
+        public void SearchAndReplaceXLSX()
+        {
+            try
+            {
+                pbProgres.PerformStep();
+                System.IO.File.Copy(tbFilePath.Text, tbFileAnoPath.Text, true);
+                pbProgres.PerformStep();
+
+                Microsoft.Office.Interop.Excel.Application appl = new Microsoft.Office.Interop.Excel.Application();
+                appl.Visible = false;
+                Workbook workbook = appl.Workbooks.Open(tbFileAnoPath.Text);
+
+                foreach (Worksheet worksheet in workbook.Worksheets)
+                {
+                    foreach (Microsoft.Office.Interop.Excel.Range cell in worksheet.UsedRange.Cells)
+                    {
+                        if (cell.Value2 == null)
+                        {
+                            continue;
+                        }
+                        string cellValue = cell.Value2.ToString();
+                        Zamiany zam = new Zamiany();
+                        SearchText(cellValue, zam);
+                        foreach (KeyValuePair<int, Anonimizacja> element in zam.Get())
+                        {
+                            ReplaceTextExcel(ref cellValue, element.Value.OldText, element.Value.NewText);
+                        }
+                        if (cellValue != cell.Value2.ToString())
+                        {
+                            cell.Value2 = cellValue;
+                        }
+                    }
+                }
+
+                workbook.Save();
+                workbook.Close();
+                appl.Quit();
+                pbProgres.PerformStep();
             }
             catch (Exception)
             {
@@ -849,7 +899,7 @@ namespace Gall
                 refreshRegex();
 
                 files.Clear();
-                GetDirFiles(new DirectoryInfo(tbKatalog.Text), "*.doc");
+                GetDirFiles(new DirectoryInfo(tbKatalog.Text), "*.doc*");
                 GetDirFiles(new DirectoryInfo(tbKatalog.Text), "*.pdf");
                 GetDirFiles(new DirectoryInfo(tbKatalog.Text), "*.xlsx");
 

@@ -102,4 +102,72 @@ namespace Microsoft.Office.Interop.Excel
         [global::System.Runtime.InteropServices.DispIdAttribute(558)]
         bool Visible { [global::System.Runtime.InteropServices.DispIdAttribute(558), global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.LCIDConversionAttribute(0)] get; [global::System.Runtime.InteropServices.DispIdAttribute(558), global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.LCIDConversionAttribute(0)] [param: global::System.Runtime.InteropServices.InAttribute()] set; }
     }
+
+    /// <summary>
+    /// Represents the Microsoft Excel application; creating it starts the application.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(global::Gall.Stubs.ExcelApplication))]
+    [global::System.Runtime.InteropServices.GuidAttribute("00024500-0000-0000-C000-000000000046")]
+    public interface Application : Microsoft.Office.Interop.Excel._Application
+    {
+    }
+
+    /// <summary>
+    /// A collection of all the sheets in the specified or active workbook.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
+    [global::System.Reflection.DefaultMemberAttribute("_Default")]
+    [global::System.Runtime.InteropServices.GuidAttribute("000208D7-0000-0000-C000-000000000046")]
+    public interface Sheets : global::System.Collections.IEnumerable
+    {
+    }
+
+    /// <summary>
+    /// Represents a Microsoft Excel workbook.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("000208DA-0000-0000-C000-000000000046")]
+    public interface Workbook
+    {
+
+        /// <summary>
+        /// Returns a Sheets collection that represents all the worksheets in the specified workbook.
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(494)]
+        Microsoft.Office.Interop.Excel.Sheets Worksheets { [global::System.Runtime.InteropServices.DispIdAttribute(494), global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        /// <summary>
+        /// Saves changes to the specified workbook.
+        /// </summary>
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispIdAttribute(283)]
+        void Save();
+
+        /// <summary>
+        /// Closes the object.
+        /// </summary>
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispIdAttribute(277)]
+        void Close([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OptionalAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object SaveChanges, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OptionalAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object Filename, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OptionalAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object RouteWorkbook);
+    }
+
+    /// <summary>
+    /// Represents a worksheet.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("000208D8-0000-0000-C000-000000000046")]
+    public interface Worksheet
+    {
+
+        /// <summary>
+        /// Returns a Range object that represents the used range on the specified worksheet.
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(412)]
+        Microsoft.Office.Interop.Excel.Range UsedRange { [global::System.Runtime.InteropServices.DispIdAttribute(412), global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+    }
 }
