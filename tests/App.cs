@@ -83,7 +83,25 @@ namespace Gall.Tests
 
         public static Traverse Field(this Main main, string name) => Traverse.Create(main).Field(name);
 
-        public static void Click(this Main main, string handler)
+        /// <summary>Chooses the file as btnFile_Click does after the dialog.</summary>
+        public static void Choose(this Main main, string file)
+        {
+            main.Field("dialogResult").SetValue(DialogResult.OK);
+            main.Field("dialog").GetValue<OpenFileDialog>().FileName = file;
+            main.Field("tbFilePath").GetValue<TextBox>().Text = file;
+            main.Field("tbFileAnoPath").GetValue<TextBox>().Text = Traverse.Create(main).Method("setAfterAnoPathAndDialog", file).GetValue<string>();
+        }
+
+        /// <summary>Chooses the file, clicks "Anonimizuj plik" and returns the path of the output.</summary>
+        public static string Anonymize(this Main main, string file)
+        {
+            main.Choose(file);
+            main.Handle("btnAnonimizuj_Click");
+            string extension = Path.GetExtension(file) == ".pdf" ? ".docx" : Path.GetExtension(file);
+            return Path.Combine(Path.GetDirectoryName(file), Path.GetFileNameWithoutExtension(file) + "_gall" + extension);
+        }
+
+        public static void Handle(this Main main, string handler)
         {
             AccessTools.Method(typeof(Main), handler).Invoke(main, new object[] { main, EventArgs.Empty });
         }

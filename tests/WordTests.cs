@@ -1,0 +1,61 @@
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Gall.Tests
+{
+    public class WordTests
+    {
+        private static readonly string[] Text = { "Umowe zawarl Jan Kowalski, PESEL 85010112345,", "e-mail jan.kowalski@example.com, w sprawie pracy." };
+        private static readonly string[] Expected = { "Umowe zawarl J. K., PESEL [...],", "e-mail [...], w sprawie pracy." };
+
+        [Fact]
+        public void DocxIsAnonymizedIntoGallDocx()
+        {
+            string file = Docs.Docx(Path.Combine(Docs.NewDir(), "umowa.docx"), Text);
+            using (Main main = App.Start())
+            {
+                Assert.Equal(Expected, Docs.DocxText(main.Anonymize(file)));
+                Assert.Empty(App.Messages);
+            }
+        }
+
+        [Fact]
+        public void DocIsAnonymizedIntoGallDoc()
+        {
+            string file = Docs.Convert(Docs.Docx(Path.Combine(Docs.NewDir(), "umowa.docx"), Text), "doc");
+            using (Main main = App.Start())
+            {
+                string output = main.Anonymize(file);
+                Assert.EndsWith("umowa_gall.doc", output);
+                Assert.Equal(Expected, Docs.DocxText(Docs.Convert(output, "docx")));
+            }
+        }
+
+        [Fact]
+        public void PdfIsAnonymizedIntoGallDocx()
+        {
+            string file = Docs.Pdf(Path.Combine(Docs.NewDir(), "umowa.pdf"), Text);
+            using (Main main = App.Start())
+            {
+                Assert.Equal(Expected, Docs.DocxText(main.Anonymize(file)));
+            }
+        }
+
+        [Fact]
+        public void WithoutFileOrOutputPathNothingIsWritten()
+        {
+            string file = Docs.Docx(Path.Combine(Docs.NewDir(), "umowa.docx"), Text);
+            using (Main main = App.Start())
+            {
+                main.Handle("btnAnonimizuj_Click");
+                Assert.Equal(new[] { "Brak pliku do anonimizacji" }, App.Messages);
+                main.Choose(file);
+                main.Field("tbFileAnoPath").GetValue<TextBox>().Text = "";
+                main.Handle("btnAnonimizuj_Click");
+                Assert.Equal(new[] { "Brak pliku do anonimizacji", "Brak pliku wynikowego" }, App.Messages);
+                Assert.Single(Directory.GetFiles(Path.GetDirectoryName(file)));
+            }
+        }
+    }
+}
