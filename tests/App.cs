@@ -81,6 +81,26 @@ namespace Gall.Tests
             return new Main();
         }
 
+        /// <summary>Writes a file beside the program for the length of a test.</summary>
+        public static IDisposable DataFile(string name, byte[] content)
+        {
+            string path = Path.Combine(Dir, name);
+            File.WriteAllBytes(path, content);
+            return new Deleter(path);
+        }
+
+        private class Deleter : IDisposable
+        {
+            private readonly string path;
+
+            public Deleter(string path)
+            {
+                this.path = path;
+            }
+
+            public void Dispose() => File.Delete(path);
+        }
+
         public static Traverse Field(this Main main, string name) => Traverse.Create(main).Field(name);
 
         /// <summary>Chooses the file as btnFile_Click does after the dialog.</summary>
