@@ -16,6 +16,8 @@ namespace Gall.Tests
                 main.Show();
                 Assert.Equal("Gall Anonimizacja wer. 2.4.2        Licencja: Test", main.Text);
                 Assert.Equal(katalogiShown, main.Field("gbKatalogi").GetValue<GroupBox>().Visible);
+                main.Handle("btnClose_Click");
+                Assert.True(main.IsDisposed);
             }
         }
     }

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -17,6 +18,21 @@ namespace Gall.Tests
             {
                 Assert.Equal(Expected, Docs.DocxText(main.Anonymize(file)));
                 Assert.Empty(App.Messages);
+                Assert.Equal("Zakończono przetwarzanie pliku: umowa.docx", main.Field("lInfo").GetValue<Label>().Text);
+                Assert.Equal(Expected, Docs.DocxText(main.Anonymize(file)));
+                Assert.Equal(new[] { "Czy nadpisać plik wynikowy?" }, App.Messages);
+            }
+        }
+
+        [Fact]
+        public void UnreadableFileSaysBladPrzetwarzaniaPliku()
+        {
+            string file = Path.Combine(Docs.NewDir(), "zepsuty.docx");
+            File.WriteAllText(file, "to nie jest dokument");
+            using (Main main = App.Start())
+            {
+                main.Anonymize(file);
+                Assert.Equal(new[] { "Błąd przetwarzania pliku" }, App.Messages);
             }
         }
 
@@ -48,12 +64,13 @@ namespace Gall.Tests
             string file = Docs.Docx(Path.Combine(Docs.NewDir(), "umowa.docx"), Text);
             using (Main main = App.Start())
             {
+                main.Handle("btnAfterAno_Click");
                 main.Handle("btnAnonimizuj_Click");
-                Assert.Equal(new[] { "Brak pliku do anonimizacji" }, App.Messages);
+                Assert.Equal(new[] { "Należy wybrać plik do anonimizacji", "Brak pliku do anonimizacji" }, App.Messages);
                 main.Choose(file);
                 main.Field("tbFileAnoPath").GetValue<TextBox>().Text = "";
                 main.Handle("btnAnonimizuj_Click");
-                Assert.Equal(new[] { "Brak pliku do anonimizacji", "Brak pliku wynikowego" }, App.Messages);
+                Assert.Equal("Brak pliku wynikowego", App.Messages.Last());
                 Assert.Single(Directory.GetFiles(Path.GetDirectoryName(file)));
             }
         }

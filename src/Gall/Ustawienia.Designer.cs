@@ -48,7 +48,7 @@ namespace Gall
             this.cbAnonimizujPo.Location = new System.Drawing.Point(20, 20);
             this.cbAnonimizujPo.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.cbAnonimizujPo.Name = "cbAnonimizujPo";
-            this.cbAnonimizujPo.Size = new System.Drawing.Size(360, 21);
+            this.cbAnonimizujPo.Size = new System.Drawing.Size(400, 21);
             this.cbAnonimizujPo.TabIndex = 0;
             this.cbAnonimizujPo.Tag = "AnonimizujPo";
             this.cbAnonimizujPo.Text = "Anonimizuj tylko tekst po frazie z pliku anonimizuj_po.txt";
@@ -60,7 +60,7 @@ namespace Gall
             this.cbWyjatki.Location = new System.Drawing.Point(20, 50);
             this.cbWyjatki.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.cbWyjatki.Name = "cbWyjatki";
-            this.cbWyjatki.Size = new System.Drawing.Size(360, 21);
+            this.cbWyjatki.Size = new System.Drawing.Size(400, 21);
             this.cbWyjatki.TabIndex = 1;
             this.cbWyjatki.Tag = "Wyjatki";
             this.cbWyjatki.Text = "Pomijaj słowa z katalogu wyjatki";
@@ -72,7 +72,7 @@ namespace Gall
             this.cbOsoby.Location = new System.Drawing.Point(20, 80);
             this.cbOsoby.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.cbOsoby.Name = "cbOsoby";
-            this.cbOsoby.Size = new System.Drawing.Size(360, 21);
+            this.cbOsoby.Size = new System.Drawing.Size(400, 21);
             this.cbOsoby.TabIndex = 2;
             this.cbOsoby.Tag = "Osoby";
             this.cbOsoby.Text = "Osoby (inicjały)";
@@ -84,7 +84,7 @@ namespace Gall
             this.cbPlikiZeSlownikaInicjaly.Location = new System.Drawing.Point(20, 110);
             this.cbPlikiZeSlownikaInicjaly.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.cbPlikiZeSlownikaInicjaly.Name = "cbPlikiZeSlownikaInicjaly";
-            this.cbPlikiZeSlownikaInicjaly.Size = new System.Drawing.Size(360, 21);
+            this.cbPlikiZeSlownikaInicjaly.Size = new System.Drawing.Size(400, 21);
             this.cbPlikiZeSlownikaInicjaly.TabIndex = 3;
             this.cbPlikiZeSlownikaInicjaly.Tag = "PlikiZeSlownikaInicjaly";
             this.cbPlikiZeSlownikaInicjaly.Text = "Nazwy ze słowników slowniki_inicjaly (inicjały)";
@@ -96,7 +96,7 @@ namespace Gall
             this.cbAdres.Location = new System.Drawing.Point(20, 140);
             this.cbAdres.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.cbAdres.Name = "cbAdres";
-            this.cbAdres.Size = new System.Drawing.Size(360, 21);
+            this.cbAdres.Size = new System.Drawing.Size(400, 21);
             this.cbAdres.TabIndex = 4;
             this.cbAdres.Tag = "Adres";
             this.cbAdres.Text = "Adresy";
@@ -108,7 +108,7 @@ namespace Gall
             this.cbNumerTel.Location = new System.Drawing.Point(20, 170);
             this.cbNumerTel.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.cbNumerTel.Name = "cbNumerTel";
-            this.cbNumerTel.Size = new System.Drawing.Size(360, 21);
+            this.cbNumerTel.Size = new System.Drawing.Size(400, 21);
             this.cbNumerTel.TabIndex = 5;
             this.cbNumerTel.Tag = "NumerTel";
             this.cbNumerTel.Text = "Numery telefonów";
@@ -120,7 +120,7 @@ namespace Gall
             this.cbRegon.Location = new System.Drawing.Point(20, 200);
             this.cbRegon.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.cbRegon.Name = "cbRegon";
-            this.cbRegon.Size = new System.Drawing.Size(360, 21);
+            this.cbRegon.Size = new System.Drawing.Size(400, 21);
             this.cbRegon.TabIndex = 6;
             this.cbRegon.Tag = "Regon";
             this.cbRegon.Text = "REGON";
@@ -132,7 +132,7 @@ namespace Gall
             this.cbNIP.Location = new System.Drawing.Point(20, 230);
             this.cbNIP.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.cbNIP.Name = "cbNIP";
-            this.cbNIP.Size = new System.Drawing.Size(360, 21);
+            this.cbNIP.Size = new System.Drawing.Size(400, 21);
             this.cbNIP.TabIndex = 7;
             this.cbNIP.Tag = "NIP";
             this.cbNIP.Text = "NIP";
@@ -144,7 +144,7 @@ namespace Gall
             this.cbPESEL.Location = new System.Drawing.Point(20, 260);
             this.cbPESEL.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.cbPESEL.Name = "cbPESEL";
-            this.cbPESEL.Size = new System.Drawing.Size(360, 21);
+            this.cbPESEL.Size = new System.Drawing.Size(400, 21);
             this.cbPESEL.TabIndex = 8;
             this.cbPESEL.Tag = "PESEL";
             this.cbPESEL.Text = "PESEL";
@@ -156,7 +156,7 @@ namespace Gall
             this.cbEmail.Location = new System.Drawing.Point(20, 290);
             this.cbEmail.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.cbEmail.Name = "cbEmail";
-            this.cbEmail.Size = new System.Drawing.Size(360, 21);
+            this.cbEmail.Size = new System.Drawing.Size(400, 21);
             this.cbEmail.TabIndex = 9;
             this.cbEmail.Tag = "Email";
             this.cbEmail.Text = "Adresy e-mail";
@@ -168,7 +168,7 @@ namespace Gall
             this.cbIP.Location = new System.Drawing.Point(20, 320);
             this.cbIP.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.cbIP.Name = "cbIP";
-            this.cbIP.Size = new System.Drawing.Size(360, 21);
+            this.cbIP.Size = new System.Drawing.Size(400, 21);
             this.cbIP.TabIndex = 10;
             this.cbIP.Tag = "IP";
             this.cbIP.Text = "Adresy IP";
@@ -180,7 +180,7 @@ namespace Gall
             this.cbAdresWWW.Location = new System.Drawing.Point(20, 350);
             this.cbAdresWWW.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.cbAdresWWW.Name = "cbAdresWWW";
-            this.cbAdresWWW.Size = new System.Drawing.Size(360, 21);
+            this.cbAdresWWW.Size = new System.Drawing.Size(400, 21);
             this.cbAdresWWW.TabIndex = 11;
             this.cbAdresWWW.Tag = "AdresWWW";
             this.cbAdresWWW.Text = "Adresy stron WWW";
@@ -189,10 +189,10 @@ namespace Gall
             // cbKRS
             // 
             this.cbKRS.AutoSize = true;
-            this.cbKRS.Location = new System.Drawing.Point(400, 20);
+            this.cbKRS.Location = new System.Drawing.Point(450, 20);
             this.cbKRS.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.cbKRS.Name = "cbKRS";
-            this.cbKRS.Size = new System.Drawing.Size(360, 21);
+            this.cbKRS.Size = new System.Drawing.Size(400, 21);
             this.cbKRS.TabIndex = 12;
             this.cbKRS.Tag = "KRS";
             this.cbKRS.Text = "Numery KRS";
@@ -201,10 +201,10 @@ namespace Gall
             // cbDowodOsobisty
             // 
             this.cbDowodOsobisty.AutoSize = true;
-            this.cbDowodOsobisty.Location = new System.Drawing.Point(400, 50);
+            this.cbDowodOsobisty.Location = new System.Drawing.Point(450, 50);
             this.cbDowodOsobisty.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.cbDowodOsobisty.Name = "cbDowodOsobisty";
-            this.cbDowodOsobisty.Size = new System.Drawing.Size(360, 21);
+            this.cbDowodOsobisty.Size = new System.Drawing.Size(400, 21);
             this.cbDowodOsobisty.TabIndex = 13;
             this.cbDowodOsobisty.Tag = "DowodOsobisty";
             this.cbDowodOsobisty.Text = "Numery dowodów osobistych";
@@ -213,10 +213,10 @@ namespace Gall
             // cbPlikiZeSlownika
             // 
             this.cbPlikiZeSlownika.AutoSize = true;
-            this.cbPlikiZeSlownika.Location = new System.Drawing.Point(400, 80);
+            this.cbPlikiZeSlownika.Location = new System.Drawing.Point(450, 80);
             this.cbPlikiZeSlownika.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.cbPlikiZeSlownika.Name = "cbPlikiZeSlownika";
-            this.cbPlikiZeSlownika.Size = new System.Drawing.Size(360, 21);
+            this.cbPlikiZeSlownika.Size = new System.Drawing.Size(400, 21);
             this.cbPlikiZeSlownika.TabIndex = 14;
             this.cbPlikiZeSlownika.Tag = "PlikiZeSlownika";
             this.cbPlikiZeSlownika.Text = "Słowa ze słowników slowniki";
@@ -225,10 +225,10 @@ namespace Gall
             // cbMiejscowosc
             // 
             this.cbMiejscowosc.AutoSize = true;
-            this.cbMiejscowosc.Location = new System.Drawing.Point(400, 110);
+            this.cbMiejscowosc.Location = new System.Drawing.Point(450, 110);
             this.cbMiejscowosc.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.cbMiejscowosc.Name = "cbMiejscowosc";
-            this.cbMiejscowosc.Size = new System.Drawing.Size(360, 21);
+            this.cbMiejscowosc.Size = new System.Drawing.Size(400, 21);
             this.cbMiejscowosc.TabIndex = 15;
             this.cbMiejscowosc.Tag = "Miejscowosc";
             this.cbMiejscowosc.Text = "Miejscowości";
@@ -237,10 +237,10 @@ namespace Gall
             // cbMiejscowosKropki
             // 
             this.cbMiejscowosKropki.AutoSize = true;
-            this.cbMiejscowosKropki.Location = new System.Drawing.Point(400, 140);
+            this.cbMiejscowosKropki.Location = new System.Drawing.Point(450, 140);
             this.cbMiejscowosKropki.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.cbMiejscowosKropki.Name = "cbMiejscowosKropki";
-            this.cbMiejscowosKropki.Size = new System.Drawing.Size(360, 21);
+            this.cbMiejscowosKropki.Size = new System.Drawing.Size(400, 21);
             this.cbMiejscowosKropki.TabIndex = 16;
             this.cbMiejscowosKropki.Tag = "MiejscowosKropki";
             this.cbMiejscowosKropki.Text = "Miejscowości jako [...] zamiast inicjału";
@@ -249,10 +249,10 @@ namespace Gall
             // cbNumery
             // 
             this.cbNumery.AutoSize = true;
-            this.cbNumery.Location = new System.Drawing.Point(400, 170);
+            this.cbNumery.Location = new System.Drawing.Point(450, 170);
             this.cbNumery.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.cbNumery.Name = "cbNumery";
-            this.cbNumery.Size = new System.Drawing.Size(360, 21);
+            this.cbNumery.Size = new System.Drawing.Size(400, 21);
             this.cbNumery.TabIndex = 17;
             this.cbNumery.Tag = "Numery";
             this.cbNumery.Text = "Numery (nr, sygn. akt)";
@@ -261,10 +261,10 @@ namespace Gall
             // cbKwoty
             // 
             this.cbKwoty.AutoSize = true;
-            this.cbKwoty.Location = new System.Drawing.Point(400, 200);
+            this.cbKwoty.Location = new System.Drawing.Point(450, 200);
             this.cbKwoty.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.cbKwoty.Name = "cbKwoty";
-            this.cbKwoty.Size = new System.Drawing.Size(360, 21);
+            this.cbKwoty.Size = new System.Drawing.Size(400, 21);
             this.cbKwoty.TabIndex = 18;
             this.cbKwoty.Tag = "Kwoty";
             this.cbKwoty.Text = "Kwoty";
@@ -273,10 +273,10 @@ namespace Gall
             // cbInneNumery
             // 
             this.cbInneNumery.AutoSize = true;
-            this.cbInneNumery.Location = new System.Drawing.Point(400, 230);
+            this.cbInneNumery.Location = new System.Drawing.Point(450, 230);
             this.cbInneNumery.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.cbInneNumery.Name = "cbInneNumery";
-            this.cbInneNumery.Size = new System.Drawing.Size(360, 21);
+            this.cbInneNumery.Size = new System.Drawing.Size(400, 21);
             this.cbInneNumery.TabIndex = 19;
             this.cbInneNumery.Tag = "InneNumery";
             this.cbInneNumery.Text = "Inne numery i oznaczenia";
@@ -285,10 +285,10 @@ namespace Gall
             // cbDaty
             // 
             this.cbDaty.AutoSize = true;
-            this.cbDaty.Location = new System.Drawing.Point(400, 260);
+            this.cbDaty.Location = new System.Drawing.Point(450, 260);
             this.cbDaty.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.cbDaty.Name = "cbDaty";
-            this.cbDaty.Size = new System.Drawing.Size(360, 21);
+            this.cbDaty.Size = new System.Drawing.Size(400, 21);
             this.cbDaty.TabIndex = 20;
             this.cbDaty.Tag = "Daty";
             this.cbDaty.Text = "Daty";
@@ -297,10 +297,10 @@ namespace Gall
             // cbCalaData
             // 
             this.cbCalaData.AutoSize = true;
-            this.cbCalaData.Location = new System.Drawing.Point(400, 290);
+            this.cbCalaData.Location = new System.Drawing.Point(450, 290);
             this.cbCalaData.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.cbCalaData.Name = "cbCalaData";
-            this.cbCalaData.Size = new System.Drawing.Size(360, 21);
+            this.cbCalaData.Size = new System.Drawing.Size(400, 21);
             this.cbCalaData.TabIndex = 21;
             this.cbCalaData.Tag = "CalaData";
             this.cbCalaData.Text = "Cała data zamiast samego dnia";
@@ -309,10 +309,10 @@ namespace Gall
             // cbZamienNaOkragle
             // 
             this.cbZamienNaOkragle.AutoSize = true;
-            this.cbZamienNaOkragle.Location = new System.Drawing.Point(400, 320);
+            this.cbZamienNaOkragle.Location = new System.Drawing.Point(450, 320);
             this.cbZamienNaOkragle.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.cbZamienNaOkragle.Name = "cbZamienNaOkragle";
-            this.cbZamienNaOkragle.Size = new System.Drawing.Size(360, 21);
+            this.cbZamienNaOkragle.Size = new System.Drawing.Size(400, 21);
             this.cbZamienNaOkragle.TabIndex = 22;
             this.cbZamienNaOkragle.Tag = "ZamienNaOkragle";
             this.cbZamienNaOkragle.Text = "Zamieniaj na (...) zamiast [...]";
@@ -320,7 +320,7 @@ namespace Gall
             // 
             // btnZapisz
             // 
-            this.btnZapisz.Location = new System.Drawing.Point(530, 390);
+            this.btnZapisz.Location = new System.Drawing.Point(600, 390);
             this.btnZapisz.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.btnZapisz.Name = "btnZapisz";
             this.btnZapisz.Size = new System.Drawing.Size(120, 28);
@@ -331,7 +331,7 @@ namespace Gall
             // 
             // btnAnuluj
             // 
-            this.btnAnuluj.Location = new System.Drawing.Point(672, 390);
+            this.btnAnuluj.Location = new System.Drawing.Point(742, 390);
             this.btnAnuluj.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.btnAnuluj.Name = "btnAnuluj";
             this.btnAnuluj.Size = new System.Drawing.Size(120, 28);
@@ -346,7 +346,7 @@ namespace Gall
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.btnAnuluj;
-            this.ClientSize = new System.Drawing.Size(812, 432);
+            this.ClientSize = new System.Drawing.Size(882, 432);
             this.Controls.Add(this.cbAnonimizujPo);
             this.Controls.Add(this.cbWyjatki);
             this.Controls.Add(this.cbOsoby);
