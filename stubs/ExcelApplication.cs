@@ -63,7 +63,24 @@ namespace Gall.Stubs
                 .GetEnumerator();
         }
 
-        public void Save() => document.Save();
+        // Like Excel, keeps only the shared strings that cells still use, so replaced texts go.
+        public void Save()
+        {
+            SharedStringTablePart part = document.WorkbookPart.SharedStringTablePart;
+            if (part != null)
+            {
+                List<S.SharedStringItem> items = part.SharedStringTable.Elements<S.SharedStringItem>().ToList();
+                List<S.Cell> cells = document.WorkbookPart.WorksheetParts.SelectMany(sheet => sheet.Worksheet.Descendants<S.Cell>())
+                    .Where(cell => cell.DataType?.Value == S.CellValues.SharedString).ToList();
+                List<int> used = cells.Select(cell => int.Parse(cell.CellValue.Text)).Distinct().OrderBy(i => i).ToList();
+                foreach (S.Cell cell in cells)
+                {
+                    cell.CellValue = new S.CellValue(used.IndexOf(int.Parse(cell.CellValue.Text)));
+                }
+                part.SharedStringTable = new S.SharedStringTable(used.Select(i => items[i].CloneNode(true)));
+            }
+            document.Save();
+        }
 
         public void Close(object SaveChanges, object Filename, object RouteWorkbook)
         {

@@ -1,4 +1,5 @@
 using System.IO;
+using DocumentFormat.OpenXml.Packaging;
 using Xunit;
 
 namespace Gall.Tests
@@ -16,6 +17,10 @@ namespace Gall.Tests
                 string output = main.Anonymize(file);
                 Assert.Equal(new[] { new[] { "A. N.", "PESEL [...]", "Zwykły tekst bez danych" }, new[] { "adres: [...]" } }, Docs.XlsxText(output));
                 Assert.Empty(App.Messages);
+                using (SpreadsheetDocument document = SpreadsheetDocument.Open(output, false))
+                {
+                    Assert.DoesNotContain("85010112345", document.WorkbookPart.SharedStringTablePart.SharedStringTable.InnerText);
+                }
             }
         }
     }
