@@ -59,7 +59,7 @@ namespace Gall.Stubs
             WorkbookPart part = document.WorkbookPart;
             return part.Workbook.Sheets.Elements<S.Sheet>()
                 .Select(sheet => part.GetPartById(sheet.Id)).OfType<WorksheetPart>()
-                .Select(sheet => new ExcelWorksheet(sheet, part.SharedStringTablePart?.SharedStringTable))
+                .Select(sheet => new ExcelWorksheet(sheet, part.SharedStringTablePart?.SharedStringTable.Elements<S.SharedStringItem>().Select(item => item.InnerText).ToList()))
                 .GetEnumerator();
         }
 
@@ -92,9 +92,9 @@ namespace Gall.Stubs
     public class ExcelWorksheet : Worksheet
     {
         private readonly WorksheetPart part;
-        private readonly S.SharedStringTable sharedStrings;
+        private readonly List<string> sharedStrings;
 
-        public ExcelWorksheet(WorksheetPart part, S.SharedStringTable sharedStrings)
+        public ExcelWorksheet(WorksheetPart part, List<string> sharedStrings)
         {
             this.part = part;
             this.sharedStrings = sharedStrings;
@@ -106,9 +106,9 @@ namespace Gall.Stubs
     public class ExcelRange : Range
     {
         private readonly List<S.Cell> cells;
-        private readonly S.SharedStringTable sharedStrings;
+        private readonly List<string> sharedStrings;
 
-        public ExcelRange(List<S.Cell> cells, S.SharedStringTable sharedStrings)
+        public ExcelRange(List<S.Cell> cells, List<string> sharedStrings)
         {
             this.cells = cells;
             this.sharedStrings = sharedStrings;
@@ -145,7 +145,7 @@ namespace Gall.Stubs
                 string value = cell.CellValue.Text;
                 if (cell.DataType?.Value == S.CellValues.SharedString)
                 {
-                    return sharedStrings.Elements<S.SharedStringItem>().ElementAt(int.Parse(value)).InnerText;
+                    return sharedStrings[int.Parse(value)];
                 }
                 if (cell.DataType == null || cell.DataType.Value == S.CellValues.Number)
                 {

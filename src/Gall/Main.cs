@@ -740,18 +740,19 @@ namespace Gall
                 {
                     foreach (Microsoft.Office.Interop.Excel.Range cell in worksheet.UsedRange.Cells)
                     {
-                        if (cell.Value2 == null)
+                        object value = cell.Value2;
+                        if (value == null)
                         {
                             continue;
                         }
-                        string cellValue = cell.Value2.ToString();
+                        string cellValue = value.ToString();
                         Zamiany zam = new Zamiany();
                         SearchText(cellValue, zam);
                         foreach (KeyValuePair<int, Anonimizacja> element in zam.Get())
                         {
                             ReplaceTextExcel(ref cellValue, element.Value.OldText, element.Value.NewText);
                         }
-                        if (cellValue != cell.Value2.ToString())
+                        if (cellValue != value.ToString())
                         {
                             cell.Value2 = cellValue;
                         }
