@@ -239,7 +239,8 @@ namespace Gall.Stubs
                     }
                     previous = element;
                 }
-                foreach (W.Paragraph removed in elements.Where((element, i) => !paras.Any(para => para.Source == i)))
+                HashSet<int> kept = new HashSet<int>(paras.Select(para => para.Source));
+                foreach (W.Paragraph removed in elements.Where((element, i) => !kept.Contains(i)))
                 {
                     removed.Remove();
                 }
@@ -287,20 +288,18 @@ namespace Gall.Stubs
 
     public class WordRange : Range, Selection, Paragraph
     {
-        private readonly WordDocument document;
-        private readonly bool isSelection;
         private WordFind find;
 
         public WordRange(WordDocument document, int start, int end, bool isSelection = false)
         {
-            this.document = document;
+            Document = document;
             Start = start;
             End = end;
-            this.isSelection = isSelection;
+            IsSelection = isSelection;
         }
 
-        internal WordDocument Document => document;
-        internal bool IsSelection => isSelection;
+        internal WordDocument Document { get; }
+        internal bool IsSelection { get; }
         internal int Start { get; set; }
         public int End { get; set; }
         Range Paragraph.Range => this;
@@ -308,18 +307,18 @@ namespace Gall.Stubs
 
         public string Text
         {
-            get => document.Text.Substring(Start, End - Start);
+            get => Document.Text.Substring(Start, End - Start);
             set
             {
-                document.Replace(Start, End, value);
+                Document.Replace(Start, End, value);
                 End = Start + value.Length;
             }
         }
 
         public void Select()
         {
-            document.Selection.Start = Start;
-            document.Selection.End = End;
+            Document.Selection.Start = Start;
+            Document.Selection.End = End;
         }
 
         public void Collapse(ref object Direction)
