@@ -1,10 +1,10 @@
 // Stand-in for Microsoft Word's automation server, which can't run here (no COM, no Word).
 // `new Microsoft.Office.Interop.Word.Application()` creates it through the interface's CoClass.
 // It does the work that Gall asks of Word on the files themselves: a .docx through
-// DocumentFormat.OpenXml, the text of a .pdf through PdfPig (a paragraph per line), and a .doc
-// through LibreOffice's converter (soffice --headless --convert-to), to .docx on opening and back
-// to .doc on saving. The document is its paragraphs; each ends with "\r" as in Word, and positions
-// count over that text.
+// DocumentFormat.OpenXml, the text of a .pdf through PdfPig (its lines joined into paragraphs, as
+// Word rebuilds them), and a .doc through LibreOffice's converter (soffice --headless --convert-to),
+// to .docx on opening and back to .doc on saving. The document is its paragraphs; each ends with
+// "\r" as in Word, and positions count over that text.
 using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -14,7 +14,7 @@ using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
 using Microsoft.Office.Interop.Word;
 using UglyToad.PdfPig;
-using UglyToad.PdfPig.DocumentLayoutAnalysis.TextExtractor;
+using UglyToad.PdfPig.Content;
 using W = DocumentFormat.OpenXml.Wordprocessing;
 
 namespace Gall.Stubs
@@ -79,9 +79,7 @@ namespace Gall.Stubs
                 case ".pdf":
                     using (PdfDocument pdf = PdfDocument.Open(path))
                     {
-                        paras = pdf.GetPages()
-                            .SelectMany(page => ContentOrderTextExtractor.GetText(page).Split('\n'))
-                            .Select(line => new Para { Text = line.TrimEnd('\r') }).ToList();
+                        paras = pdf.GetPages().SelectMany(PdfParagraphs).DefaultIfEmpty("").Select(text => new Para { Text = text }).ToList();
                     }
                     break;
                 case ".doc":
@@ -184,6 +182,32 @@ namespace Gall.Stubs
             paras.RemoveRange(first, last - first + 1);
             paras.InsertRange(first, replaced);
         }
+
+        // A page's paragraphs from the positions of its words: words on one baseline make a line, top
+        // to bottom. A line goes on in the next one, after a space, when it fills the width of the text
+        // (the next line's first word would not have fitted after it); a shorter line, or a larger gap
+        // than the line spacing, ends the paragraph.
+        private static IEnumerable<string> PdfParagraphs(Page page)
+        {
+            List<List<Word>> lines = page.GetWords().GroupBy(word => System.Math.Round(word.Letters[0].StartBaseLine.Y))
+                .OrderByDescending(line => line.Key).Select(line => line.OrderBy(word => word.BoundingBox.Left).ToList()).ToList();
+            double right = lines.Select(line => line.Last().BoundingBox.Right).DefaultIfEmpty().Max();
+            double spacing = lines.Skip(1).Select((line, i) => Baseline(lines[i]) - Baseline(line)).DefaultIfEmpty().Min();
+            string text = "";
+            for (int i = 0; i < lines.Count; i++)
+            {
+                text += (text.Length > 0 ? " " : "") + string.Join(" ", lines[i].Select(word => word.Text));
+                Word next = i + 1 < lines.Count ? lines[i + 1][0] : null;
+                if (next == null || right - lines[i].Last().BoundingBox.Right > next.BoundingBox.Width + next.Letters[0].PointSize / 4
+                    || Baseline(lines[i]) - Baseline(lines[i + 1]) > spacing * 1.2)
+                {
+                    yield return text;
+                    text = "";
+                }
+            }
+        }
+
+        private static double Baseline(List<Word> line) => line[0].Letters[0].StartBaseLine.Y;
 
         private void Load()
         {

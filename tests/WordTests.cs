@@ -51,10 +51,16 @@ namespace Gall.Tests
         [Fact]
         public void PdfIsAnonymizedIntoGallDocx()
         {
-            string file = Docs.Pdf(Path.Combine(Docs.NewDir(), "umowa.pdf"), Text);
+            // The first line fills the width and a gap follows it; the person wraps from the third
+            // line into the fourth, a short line, as is the fifth.
+            string file = Docs.Pdf(Path.Combine(Docs.NewDir(), "umowa.pdf"),
+                "Umowe zawarl Jan Kowalski, PESEL 85010112345, e-mail jan.kowalski@example.com.", "",
+                "Zgodnie z ta umowa wynagrodzenie za prace w biurze nalezy sie Grzegorzowi",
+                "Malinowskiemu, w sprawie pracy.", "Koniec.");
             using (Main main = App.Start())
             {
-                Assert.Equal(Expected, Docs.DocxText(main.Anonymize(file)));
+                Assert.Equal(new[] { "Umowe zawarl J. K., PESEL [...], e-mail [...].", "Zgodnie z ta umowa wynagrodzenie za prace w biurze nalezy sie G. M., w sprawie pracy.", "Koniec." },
+                    Docs.DocxText(main.Anonymize(file)));
             }
         }
 
