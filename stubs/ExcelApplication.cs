@@ -73,9 +73,10 @@ namespace Gall.Stubs
                 List<S.Cell> cells = document.WorkbookPart.WorksheetParts.SelectMany(sheet => sheet.Worksheet.Descendants<S.Cell>())
                     .Where(cell => cell.DataType?.Value == S.CellValues.SharedString).ToList();
                 List<int> used = cells.Select(cell => int.Parse(cell.CellValue.Text)).Distinct().OrderBy(i => i).ToList();
+                Dictionary<int, int> newIndex = used.Select((old, i) => new { old, i }).ToDictionary(pair => pair.old, pair => pair.i);
                 foreach (S.Cell cell in cells)
                 {
-                    cell.CellValue = new S.CellValue(used.IndexOf(int.Parse(cell.CellValue.Text)));
+                    cell.CellValue = new S.CellValue(newIndex[int.Parse(cell.CellValue.Text)]);
                 }
                 part.SharedStringTable = new S.SharedStringTable(used.Select(i => items[i].CloneNode(true)));
             }
