@@ -13,13 +13,15 @@ namespace Gall.Tests
     /// <summary>
     /// Starts the real Main behind the licence check, as a licence would leave it: a Harmony prefix
     /// on Main.getLicInfo sets pokaz, ile_s and katalog and skips reading gall.lic. MessageBox.Show
-    /// and a shell Process.Start are caught, so that a test reads what they were given.
+    /// and a shell Process.Start are caught, so that a test reads what they were given; Running holds
+    /// the Word and Excel stand-ins that were started and not quit.
     /// </summary>
     public static class App
     {
         public static readonly string Dir = AppDomain.CurrentDomain.BaseDirectory;
         public static readonly List<string> Messages = new List<string>();
         public static readonly List<string> Opened = new List<string>();
+        public static readonly List<object> Running = new List<object>();
         public static bool OpenFails;
         private static bool pokaz, katalog;
         private static int ile_s;
@@ -35,7 +37,16 @@ namespace Gall.Tests
             harmony.Patch(AccessTools.Method(typeof(Main), "getLicInfo"), new HarmonyMethod(typeof(App), nameof(Licence)));
             harmony.Patch(AccessTools.Method(typeof(MessageBox), nameof(MessageBox.Show), new[] { typeof(string), typeof(string), typeof(MessageBoxButtons), typeof(MessageBoxIcon) }), new HarmonyMethod(typeof(App), nameof(Show)));
             harmony.Patch(AccessTools.Method(typeof(Process), nameof(Process.Start), new[] { typeof(ProcessStartInfo) }), new HarmonyMethod(typeof(App), nameof(Open)));
+            foreach (Type office in new[] { typeof(Stubs.WordApplication), typeof(Stubs.ExcelApplication) })
+            {
+                harmony.Patch(AccessTools.Constructor(office), postfix: new HarmonyMethod(typeof(App), nameof(Started)));
+                harmony.Patch(AccessTools.Method(office, "Quit"), postfix: new HarmonyMethod(typeof(App), nameof(Quit)));
+            }
         }
+
+        private static void Started(object __instance) => Running.Add(__instance);
+
+        private static void Quit(object __instance) => Running.Remove(__instance);
 
         private static bool Licence(Main __instance, ref bool ___pokaz, ref int ___ile_s, ref bool ___katalog)
         {
@@ -77,6 +88,7 @@ namespace Gall.Tests
             App.katalog = katalog;
             Messages.Clear();
             Opened.Clear();
+            Running.Clear();
             OpenFails = false;
             return new Main();
         }

@@ -24,15 +24,19 @@ namespace Gall.Tests
             }
         }
 
-        [Fact]
-        public void UnreadableFileSaysBladPrzetwarzaniaPliku()
+        [Theory]
+        [InlineData("zepsuty.docx")]
+        [InlineData("zepsuty.pdf")]
+        [InlineData("zepsuty.xlsx")]
+        public void UnreadableFileSaysBladPrzetwarzaniaPlikuAndQuitsWordOrExcel(string name)
         {
-            string file = Path.Combine(Docs.NewDir(), "zepsuty.docx");
+            string file = Path.Combine(Docs.NewDir(), name);
             File.WriteAllText(file, "to nie jest dokument");
             using (Main main = App.Start())
             {
                 main.Anonymize(file);
                 Assert.Equal(new[] { "Błąd przetwarzania pliku" }, App.Messages);
+                Assert.Empty(App.Running);
             }
         }
 

@@ -497,6 +497,8 @@ namespace Gall
        
         public void SearchAndReplaceDOCX(bool pdf = false)
         {
+            Microsoft.Office.Interop.Word.Application appOpenPdf = null;
+            Microsoft.Office.Interop.Word.Application appl = null;
             try
             {
                 Zamiany zam = new Zamiany();
@@ -507,13 +509,13 @@ namespace Gall
                 if (pdf)
                 {
                     object file = (object)tbFilePath.Text;
-                    Microsoft.Office.Interop.Word.Application appOpenPdf;
                     appOpenPdf = new Microsoft.Office.Interop.Word.Application();
                     appOpenPdf.Visible = false;
                     //Zmiana pliku pdf na kopii .docx
                     appOpenPdf.Documents.Open(ref file).SaveAs2(ref objTargetPath);
                     appOpenPdf.ActiveDocument.Close();
                     appOpenPdf.Quit();
+                    appOpenPdf = null;
                 } else
                 {
                     System.IO.File.Copy(tbFilePath.Text, tbFileAnoPath.Text, true);
@@ -521,7 +523,7 @@ namespace Gall
                 
                 pbProgres.PerformStep();
 
-                Microsoft.Office.Interop.Word.Application appl = new Microsoft.Office.Interop.Word.Application();
+                appl = new Microsoft.Office.Interop.Word.Application();
                 appl.Visible = false;
 
                 Microsoft.Office.Interop.Word.Document doc = appl.Documents.Open(ref objTargetPath);
@@ -575,6 +577,8 @@ namespace Gall
             }
             catch (Exception)
             {
+                appOpenPdf?.Quit(false);
+                appl?.Quit(false);
                 MessageBox.Show("Błąd przetwarzania pliku", "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -726,13 +730,14 @@ namespace Gall
 
         public void SearchAndReplaceXLSX()
         {
+            Microsoft.Office.Interop.Excel.Application appl = null;
             try
             {
                 pbProgres.PerformStep();
                 System.IO.File.Copy(tbFilePath.Text, tbFileAnoPath.Text, true);
                 pbProgres.PerformStep();
 
-                Microsoft.Office.Interop.Excel.Application appl = new Microsoft.Office.Interop.Excel.Application();
+                appl = new Microsoft.Office.Interop.Excel.Application();
                 appl.Visible = false;
                 Workbook workbook = appl.Workbooks.Open(tbFileAnoPath.Text);
 
@@ -766,6 +771,7 @@ namespace Gall
             }
             catch (Exception)
             {
+                appl?.Quit();
                 MessageBox.Show("Błąd przetwarzania pliku", "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
