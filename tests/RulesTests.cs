@@ -26,6 +26,7 @@ namespace Gall.Tests
             { "Oznaczenie KW-12AB/34 w rejestrze.", "Oznaczenie [...] w rejestrze." },
             { "Dnia 12 stycznia 2019 r. i 03.02.2020 podpisano.", "Dnia [...] i [...] podpisano." },
             { "Umowa z 2019r. obowiązuje.", "Umowa z 2019r. obowiązuje." },
+            { "Lokal 12A na parterze.", "Lokal 12A na parterze." },
         };
 
         private static string[] Anonymize(params string[] settings)

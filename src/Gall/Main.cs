@@ -15,7 +15,7 @@ namespace Gall
 {
     public partial class Main : Form
     {
-        private Regex validInneNumeryRegex = new Regex(@"(?=.*[0-9])(?=.*[ABCDEFGHIJKLMNOPQRSTUVWXYZĄĆĘŚÓŃŁŻŹabcdefghijklmnopqrstuvwxyząćęśóńłżź])(?=.*[\/\.-_])");
+        private Regex validInneNumeryRegex = new Regex(@"(?=.*[0-9])(?=.*[ABCDEFGHIJKLMNOPQRSTUVWXYZĄĆĘŚÓŃŁŻŹabcdefghijklmnopqrstuvwxyząćęśóńłżź])(?=.*[\/\._-])");
         private Regex validInneNumeryRegex2 = new Regex(@"([0-9]{4}r\.?$)");
         private Regex validNumeryRegex = new Regex(@"(?=.*[0-9])");
 
