@@ -16,12 +16,13 @@ namespace Gall.Tests
         }
 
         [Fact]
-        public void SlownikiWordsInUtf8WithBomAndWindows1250BecomeDots()
+        public void SlownikiWordsInUtf8WithBomAndWindows1250BecomeDotsAsWritten()
         {
-            using (App.DataFile(@"slowniki/utf8.txt", Encoding.UTF8.GetBytes("\uFEFFZażółć\r\n")))
-            using (App.DataFile(@"slowniki/cp1250.txt", Encoding.GetEncoding(1250).GetBytes("Gęślą\r\n")))
+            using (App.DataFile(@"slowniki/utf8.txt", Encoding.UTF8.GetBytes("\uFEFFZażółć\r\n\r\nJ.Kowalski\r\n")))
+            using (App.DataFile(@"slowniki/cp1250.txt", Encoding.GetEncoding(1250).GetBytes("Gęślą\r\nK.Nowak (Kraków\r\n")))
             {
-                Assert.Equal(new[] { "Słowa [...] i [...] w tekście." }, Anonymize(new[] { "Słowa Zażółć i Gęślą w tekście." }));
+                Assert.Equal(new[] { "Słowa [...] i [...] w tekście.", "Podpisali [...] i [...], nie JoKowalski." },
+                    Anonymize(new[] { "Słowa Zażółć i Gęślą w tekście.", "Podpisali J.Kowalski i K.Nowak (Kraków, nie JoKowalski." }));
             }
         }
 

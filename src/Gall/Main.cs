@@ -222,7 +222,10 @@ namespace Gall
                             while (!sr.EndOfStream)
                             {
                                 string line = sr.ReadLine();
-                                regexPattern += line + "|";
+                                if (line.Length > 0)
+                                {
+                                    regexPattern += Regex.Escape(line) + "|";
+                                }
                             }
                         }
                        
@@ -232,7 +235,7 @@ namespace Gall
                         string[] lines = ConvertToUTF(fileInfo.FullName);
                         foreach (string line in lines)
                         {
-                            regexPattern += line + "|";
+                            regexPattern += Regex.Escape(line) + "|";
                         }
                         
                     }
