@@ -713,6 +713,7 @@ namespace Gall
             }
             if (settings["Daty"])
             {
+                anonimizowanyTyp = "Daty";
                 if (settings["CalaData"])
                 {
                     foreach (Match match in dataRegex.Matches(txt))
