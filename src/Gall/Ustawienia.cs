@@ -28,7 +28,7 @@ namespace Gall
             {
                 settings[(string)checkBox.Tag] = checkBox.Checked;
             }
-            Ini.SetInit(settings);
+            Ini.SetIni(settings);
             Close();
         }
 
