@@ -16,7 +16,7 @@ namespace Gall
     public partial class Main : Form
     {
         private Regex validInneNumeryRegex = new Regex(@"(?=.*[0-9])(?=.*[ABCDEFGHIJKLMNOPQRSTUVWXYZĄĆĘŚÓŃŁŻŹabcdefghijklmnopqrstuvwxyząćęśóńłżź])(?=.*[\/\._-])");
-        private Regex validInneNumeryRegex2 = new Regex(@"([0-9]{4}r\.?$)");
+        private Regex yearRegex = new Regex(@"([0-9]{4}r\.?$)");
         private Regex validNumeryRegex = new Regex(@"(?=.*[0-9])");
 
         private Regex nameRegex;
@@ -29,7 +29,7 @@ namespace Gall
         private Regex adresRegex;
         private Regex telRegex;
         private Regex wwwRegex;
-        private Regex miejscowscRegex;
+        private Regex miejscowoscRegex;
         private Regex dataRegex;
         private Regex panstwaRegex;
         private Regex numeryRegex;
@@ -96,7 +96,7 @@ namespace Gall
             adresRegex = new Regex(regexPatterns[13]);
             telRegex = new Regex(regexPatterns[15], RegexOptions.IgnoreCase);
             wwwRegex = new Regex(regexPatterns[17]);
-            miejscowscRegex = new Regex(regexPatterns[19]);
+            miejscowoscRegex = new Regex(regexPatterns[19]);
             numeryRegex = new Regex(regexPatterns[25], RegexOptions.IgnoreCase);
             inneNumeryRegex = new Regex(regexPatterns[27]);
             regonRegex = new Regex(regexPatterns[31], RegexOptions.IgnoreCase);
@@ -198,12 +198,12 @@ namespace Gall
         }
 
 
-        private string getRegexFromVocabularyFile(string KatalogName)
+        private string getRegexFromVocabularyFile(string katalogName)
         {
             string regexPattern = @"\b(";
 
             files.Clear();
-            GetDirFiles(new DirectoryInfo(applicationPath + @"\"+ KatalogName), "*.txt");
+            GetDirFiles(new DirectoryInfo(applicationPath + @"\"+ katalogName), "*.txt");
 
             if (files.Count == 0)
             {
@@ -393,7 +393,7 @@ namespace Gall
             return text.Substring(0, pos) + replace + text.Substring(pos + search.Length);
         }
 
-        private void ReplaceTextWord1(ref Microsoft.Office.Interop.Word.Application appl, Zamiany zam)
+        private void ReplaceAllTextWord(ref Microsoft.Office.Interop.Word.Application appl, Zamiany zam)
         {
 
             if (settings["AnonimizujPo"] && jest_po_ano)
@@ -478,14 +478,14 @@ namespace Gall
             }
 
 
-            Find findObject1 = appl.ActiveWindow.Selection.Find;
-            findObject1.ClearFormatting();
-            findObject1.Replacement.ClearFormatting();
-            findObject1.MatchCase = true;
-            findObject1.Forward = true;
-            findObject1.Wrap = WdFindWrap.wdFindContinue;
-            findObject1.Text = oldText;
-            findObject1.Replacement.Text = newText;
+            Find selectionFindObject = appl.ActiveWindow.Selection.Find;
+            selectionFindObject.ClearFormatting();
+            selectionFindObject.Replacement.ClearFormatting();
+            selectionFindObject.MatchCase = true;
+            selectionFindObject.Forward = true;
+            selectionFindObject.Wrap = WdFindWrap.wdFindContinue;
+            selectionFindObject.Text = oldText;
+            selectionFindObject.Replacement.Text = newText;
         }
 
 
@@ -569,7 +569,7 @@ namespace Gall
                 SearchText(txt, zam);
                
 
-                ReplaceTextWord1(ref appl,zam);
+                ReplaceAllTextWord(ref appl,zam);
 
 
                 doc.Save();
@@ -648,7 +648,7 @@ namespace Gall
             if (settings["Miejscowosc"])
             {
                 anonimizowanyTyp = "Miejscowosc";
-                foreach (Match match in miejscowscRegex.Matches(txt))
+                foreach (Match match in miejscowoscRegex.Matches(txt))
                 {
                     if (settings["MiejscowosKropki"])
                     {
@@ -704,7 +704,7 @@ namespace Gall
                 anonimizowanyTyp = "InneNumery";
                 foreach (Match match in inneNumeryRegex.Matches(txt))
                 {
-                    if (validInneNumeryRegex.Match(match.Value).Success & !validInneNumeryRegex2.Match(match.Value).Success)
+                    if (validInneNumeryRegex.Match(match.Value).Success & !yearRegex.Match(match.Value).Success)
                     {
                         zam.Add(match.Index, match.Value, dotsAno, anonimizowanyTyp);
                     }
@@ -957,9 +957,9 @@ namespace Gall
 
         private void ustawieniaToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Ustawienia usew2 = new Ustawienia();
-            usew2.ShowDialog(this);
-            usew2.Dispose();
+            Ustawienia ustawienia = new Ustawienia();
+            ustawienia.ShowDialog(this);
+            ustawienia.Dispose();
             settings = Ini.GetIni();
         }
 
@@ -982,11 +982,11 @@ namespace Gall
 
         }
 
-        private string makeDotCapitalLetter(string Value)
+        private string makeDotCapitalLetter(string person)
         {
             string[] splitPerson;
             string value = "";
-            splitPerson = Value.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+            splitPerson = person.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
             if (splitPerson.Length == 1)
             {
                 value = splitPerson[0][0] + ". ";
@@ -1008,14 +1008,14 @@ namespace Gall
             return value;
         }
 
-        private string makeDotInitialsLetter(string Value)
+        private string makeDotInitialsLetter(string person)
         {
             string[] splitPerson;
             string value = "";
-            splitPerson = Value.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
-            foreach (string initials in splitPerson)
+            splitPerson = person.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+            foreach (string word in splitPerson)
             {
-                value += initials[0] + ". ";
+                value += word[0] + ". ";
             }
             value = value.TrimEnd();
            
