@@ -48,7 +48,6 @@ namespace Gall
         private string applicationPath = Directory.GetCurrentDirectory();
         private string dotsAno = "[...]";
         private string s = "PLACEHOLDER_KEY_000000000000";
-        private FileInfo[] tempfiles;
         private List<FileInfo> files = new List<FileInfo>();
 
 
@@ -456,20 +455,12 @@ namespace Gall
             findObject.Text = oldText;
             findObject.Replacement.Text = newText;
 
-            object oFind = System.Reflection.Missing.Value;
-            object oStart = System.Reflection.Missing.Value;
-            object oMatchCase = System.Reflection.Missing.Value;
-            object oWrap = System.Reflection.Missing.Value;
-            object oMatchWildcards = System.Reflection.Missing.Value;
-            object oMatchSoundsLike = System.Reflection.Missing.Value;
-            object oMatchWholeWord = System.Reflection.Missing.Value;
-            object oMatchAllWordForms = System.Reflection.Missing.Value;
             object oMissing = System.Reflection.Missing.Value;
             object oReplace = WdReplace.wdReplaceOne;
 
-            if (findObject.Execute(ref oFind, ref oStart, ref oMatchCase,
-                                   ref oWrap, ref oMatchWildcards, ref oMatchSoundsLike,
-                                   ref oMatchWholeWord, ref oMatchAllWordForms,
+            if (findObject.Execute(ref oMissing, ref oMissing, ref oMissing,
+                                   ref oMissing, ref oMissing, ref oMissing,
+                                   ref oMissing, ref oMissing,
                                    ref oMissing, ref oMissing, ref oReplace,
                                    ref oMissing, ref oMissing, ref oMissing,
                                    ref oMissing) == true)
@@ -507,11 +498,11 @@ namespace Gall
                 Zamiany zam = new Zamiany();
                 pbProgres.PerformStep();
 
-                object objTargetPath = (object)tbFileAnoPath.Text;
+                object objTargetPath = tbFileAnoPath.Text;
 
                 if (pdf)
                 {
-                    object file = (object)tbFilePath.Text;
+                    object file = tbFilePath.Text;
                     appOpenPdf = new Microsoft.Office.Interop.Word.Application();
                     appOpenPdf.Visible = false;
                     //Zmiana pliku pdf na kopii .docx
@@ -884,8 +875,7 @@ namespace Gall
         private List<FileInfo> GetDirFiles(DirectoryInfo dir, string searchPattern)
         {
     
-            tempfiles = dir.GetFiles(searchPattern);//Getting files
-            foreach (FileInfo file in tempfiles)
+            foreach (FileInfo file in dir.GetFiles(searchPattern))//Getting files
             {
                 files.Add(file);
             }
@@ -1103,7 +1093,7 @@ namespace Gall
         {
             Encoding encoding = null;
 
-            FileStream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.Read); ;
+            FileStream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.Read);
             if (fs.CanSeek)
             {
                 byte[] checkBOM = new byte[4];
